@@ -30,8 +30,8 @@ public class UIBubble : MonoBehaviour
         anim.Play("ShowBubble");
         tfText.text = content;
 
-        // Hide is looked up by name, so renaming it breaks this silently. Each call queues its own
-        // timer, so an earlier call can hide a newer bubble early.
+        // Hide is looked up by name, so renaming it breaks this silently.
+        CancelInvoke("Hide");
         Invoke("Hide", 3f);
     }
 
